@@ -36,7 +36,7 @@ namespace SerialPort_Test
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.SerialPort1 = new System.IO.Ports.SerialPort(this.components);
             this.SerialPort1.ReadTimeout = 10000;
-            this.SerialPort1.ReceivedBytesThreshold = 9;
+            if (System.Type.GetType("Mono.Runtime") == null) this.SerialPort1.ReceivedBytesThreshold = 9;
             this.SerialPort1.WriteTimeout = 5000;
             this.TabPage2 = new System.Windows.Forms.TabPage();
             this.Label23 = new System.Windows.Forms.Label();

@@ -1428,7 +1428,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			string MyPath = Microsoft.VisualBasic.FileIO.FileSystem.GetName(Application.StartupPath + @"\profiles");
 			XmlTextWriter xmlWriter;
 			
-			if (Label18.Text.Contains("\\"))
+			if (Label18.Text.Contains(Path.DirectorySeparatorChar.ToString()))
 			{
 				xmlWriter = new XmlTextWriter(Label18.Text, uEncode);
 			}
