@@ -16,7 +16,7 @@ public class Form1Tests : IDisposable
 	Form1 form;
 	readonly List<string> messages = new List<string>();
 
-	// Form1_Load never closes the licence response: one program makes one request, this run one a test
+	// Form1_Load leaves each licence response open: the program makes one request, this run one per test
 	static Form1Tests()
 	{
 		System.Net.ServicePointManager.DefaultConnectionLimit = 100;
@@ -253,6 +253,10 @@ public class Form1Tests : IDisposable
 		C("TextBox1").Text = "654321";
 		Call("Button14_Click");
 		Assert.Contains("] - monitor654321 fail", Reply());
+
+		C("customCommand").Text = "check" + Pwd;
+		Call("Button8_Click");
+		Assert.Contains("] - check" + Pwd + " OK", Reply());
 
 		string log = File.ReadAllText("tk102-2.log");
 		Assert.Contains("SAVE", log);
