@@ -15,8 +15,6 @@ class Refuse(BaseHTTPRequestHandler):
 		self.end_headers()
 		self.wfile.write(answer)
 
-	do_GET = do_POST
-
 	def log_message(self, *args):
 		pass
 

@@ -3,7 +3,7 @@
 # modem lines (LD_PRELOAD) and the licence server (through http_proxy).
 # The tracker's output goes to $TRACKER_OUT (default: tracker.out here).
 here=$(cd "$(dirname "$0")" && pwd)
-port=${LICENCE_PORT:-18089}
+port=18089
 export TRACKER_OUT=${TRACKER_OUT:-$PWD/tracker.out}
 gcc -shared -fPIC -o "$here/modemlines.so" "$here/modemlines.c" -ldl || exit 1
 python3 -u "$here/tracker.py" /dev/ttyUSB0 > "$TRACKER_OUT" 2>&1 &
