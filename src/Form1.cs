@@ -68,6 +68,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			Label13.Visible = false;
 			FileStream logFile = new FileStream("tk102-2.log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 			StreamWriter logFileWriter = new StreamWriter(logFile);
+			logFileWriter.Close();
 			logFile = new FileStream("tk102-2.log", FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite);
 			logFileWriter = new StreamWriter(logFile);
 			logFileWriter.Close();
@@ -221,18 +222,28 @@ public partial class Form1 : System.Windows.Forms.Form
 		// Show response in textbox and log received data to logfile
 	private void SerialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
 		{
+			// SerialPort raises this on a worker thread: run it on the form's thread, which owns the controls
+			if (InvokeRequired)
+			{
+				BeginInvoke(new SerialDataReceivedEventHandler(SerialPort1_DataReceived), sender, e);
+				return;
+			}
 			System.Threading.Thread.Sleep(250);
 
 			try{
 			string rxString = SerialPort1.ReadExisting();
 			rxBuff = rxString.ToString();	
 			} catch(Exception ex)
-			{}
+			{
+				return;
+			}
 
 			FileStream logFile = new FileStream("tk102-2.log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 			StreamWriter logFileWriter = new StreamWriter(logFile);
+			logFileWriter.Close();
 			logFile = new FileStream("tk102-2.log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 			logFileWriter = new StreamWriter(logFile);
+			logFileWriter.Close();
 			logFile = new FileStream("tk102-2.log", FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite);
 			logFileWriter = new StreamWriter(logFile);
 			logFileWriter.Close();
@@ -251,6 +262,7 @@ public partial class Form1 : System.Windows.Forms.Form
 				RichTextBox1.Text = " ----------------------------------------------------\r\n" + RichTextBox1.Text;
 				logFile = new FileStream("tk102-2.log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 				logFileWriter = new StreamWriter(logFile);
+				logFileWriter.Close();
 				logFile = new FileStream("tk102-2.log", FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite);
 				logFileWriter = new StreamWriter(logFile);
 				logFileWriter.Close();
@@ -271,6 +283,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			RichTextBox1.Text = "[" + DateTime.Now + "] - " + Label19.Text + " OK\r\n" + RichTextBox1.Text;
 				logFile = new FileStream("tk102-2.log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 				logFileWriter = new StreamWriter(logFile);
+				logFileWriter.Close();
 				logFile = new FileStream("tk102-2.log", FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite);
 				logFileWriter = new StreamWriter(logFile);
 				logFileWriter.Close();
@@ -289,6 +302,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			RichTextBox1.Text = "[" + DateTime.Now + "] - " + Label19.Text + " fail\r\n" + RichTextBox1.Text;
 				logFile = new FileStream("tk102-2.log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 				logFileWriter = new StreamWriter(logFile);
+				logFileWriter.Close();
 				logFile = new FileStream("tk102-2.log", FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite);
 				logFileWriter = new StreamWriter(logFile);
 				logFileWriter.Close();
@@ -351,7 +365,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			SerialPort1.Write(command + "\r");
 			System.Threading.Thread.Sleep(250);
 			SerialPort1.Write(command2 + "\r");
-			if (rxBuff == "")
+			if (rxBuff == "" && SerialPort1.BytesToRead == 0)
 			{
 				return;
 			}
@@ -360,8 +374,10 @@ public partial class Form1 : System.Windows.Forms.Form
 			try{
 			FileStream logFile = new FileStream("tk102-2.log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 			StreamWriter logFileWriter = new StreamWriter(logFile);
+			logFileWriter.Close();
 			logFile = new FileStream("tk102-2.log", FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite);
 			logFileWriter = new StreamWriter(logFile);
+			logFileWriter.Close();
 			logFile = new FileStream("tk102-2.log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 			logFileWriter = new StreamWriter(logFile);
 			logFileWriter.WriteLine(Strings.Format(DateAndTime.Now, "-------------------"));
@@ -1194,6 +1210,7 @@ public partial class Form1 : System.Windows.Forms.Form
 		// Load the selected profile
 		private void Button16_Click(System.Object sender, System.EventArgs e)
 		{
+			XmlReader xmlReader = null;
 			try{
 			// Load profile
 			string sPath;
@@ -1214,7 +1231,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			// Prepare reading the XML file
 			string strFilename = Conversions.ToString(ComboBox3.SelectedItem);
 			
-			XmlReader xmlReader = new XmlTextReader(strFilename) { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
+			xmlReader = new XmlTextReader(strFilename) { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
 			while (xmlReader.Read())
 			{
 				switch (xmlReader.NodeType)
@@ -1328,6 +1345,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			}
 			catch(Exception ex)
 			{
+				if (xmlReader != null) xmlReader.Close();
 				Microsoft.VisualBasic.Interaction.MsgBox("Profile seems empty or doesnt exist.", MsgBoxStyle.OkOnly, null);
 			}
 		}
@@ -1495,6 +1513,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			}
 			catch(Exception ex)
 			{
+				Microsoft.VisualBasic.Interaction.MsgBox("Write to profile failed.", MsgBoxStyle.OkOnly, null);
 			}
 	    }
 
@@ -1527,6 +1546,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			}
 			
 			// Load profile
+			XmlReader xmlReader = null;
 			try{
 			// Show amount of profiles found
 			Label16.Text = ComboBox3.Items.Count.ToString();
@@ -1543,7 +1563,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			// Prepare reading the XML file
 			string strFilename = Label18.Text;
 			
-			XmlReader xmlReader = new XmlTextReader(strFilename) { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
+			xmlReader = new XmlTextReader(strFilename) { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
 			while (xmlReader.Read())
 			{
 				switch (xmlReader.NodeType)
@@ -1657,6 +1677,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			}
 			catch(Exception ex)
 			{
+				if (xmlReader != null) xmlReader.Close();
 				Microsoft.VisualBasic.Interaction.MsgBox("Profile seems empty or doesnt exist.", MsgBoxStyle.OkOnly, null);
 			}
 	}

@@ -262,6 +262,17 @@ public class Form1Tests : IDisposable
 		Assert.Contains("SAVE", log);
 		Assert.Contains("monitor****** fail!", log);
 		Assert.DoesNotContain("654321", log);
+
+		// Windows' SerialPort raises DataReceived on a worker thread: the history box still changes on the form's thread
+		IntPtr handle = form.Handle;
+		int formThread = Thread.CurrentThread.ManagedThreadId, changedOn = 0;
+		C("RichTextBox1").TextChanged += (s, e) => changedOn = Thread.CurrentThread.ManagedThreadId;
+		Call("Button15_Click");
+		MethodInfo handler = typeof(Form1).GetMethod("SerialPort1_DataReceived", BindingFlags.NonPublic | BindingFlags.Instance);
+		new Thread(() => { try { handler.Invoke(form, new object[] { form.SerialPort1, null }); } catch (Exception) { } }).Start();
+		for (DateTime until = DateTime.Now.AddSeconds(5); changedOn == 0 && DateTime.Now < until; Thread.Sleep(10))
+			Application.DoEvents();
+		Assert.Equal(formThread, changedOn);
 	}
 
 	[Fact]
