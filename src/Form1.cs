@@ -1239,7 +1239,7 @@ public partial class Form1 : System.Windows.Forms.Form
 					case XmlNodeType.Element: // Das ist ein Startelement unter dem die Attribute gefunden werden
 				switch (xmlReader.Name)
 				{
-					case var @case when @case.Contains("password"):
+					case var elementName when elementName.Contains("password"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1249,7 +1249,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case1 when case1.Contains("adminip"):
+					case var elementName when elementName.Contains("adminip"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1261,7 +1261,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case2 when case2.Contains("apnname"):
+					case var elementName when elementName.Contains("apnname"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1271,7 +1271,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case3 when case3.Contains("apnuser"):
+					case var elementName when elementName.Contains("apnuser"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1281,7 +1281,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case4 when case4.Contains("apnpasswd"):
+					case var elementName when elementName.Contains("apnpasswd"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1291,7 +1291,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case5 when case5.Contains("adminnumber"):
+					case var elementName when elementName.Contains("adminnumber"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1301,7 +1301,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case6 when case6.Contains("trackinginterval"):
+					case var elementName when elementName.Contains("trackinginterval"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1571,7 +1571,7 @@ public partial class Form1 : System.Windows.Forms.Form
 					case XmlNodeType.Element: // Das ist ein Startelement unter dem die Attribute gefunden werden
 				switch (xmlReader.Name)
 				{
-					case var @case when @case.Contains("password"):
+					case var elementName when elementName.Contains("password"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1581,7 +1581,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case1 when case1.Contains("adminip"):
+					case var elementName when elementName.Contains("adminip"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1593,7 +1593,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case2 when case2.Contains("apnname"):
+					case var elementName when elementName.Contains("apnname"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1603,7 +1603,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case3 when case3.Contains("apnuser"):
+					case var elementName when elementName.Contains("apnuser"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1613,7 +1613,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case4 when case4.Contains("apnpasswd"):
+					case var elementName when elementName.Contains("apnpasswd"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1623,7 +1623,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case5 when case5.Contains("adminnumber"):
+					case var elementName when elementName.Contains("adminnumber"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
@@ -1633,7 +1633,7 @@ public partial class Form1 : System.Windows.Forms.Form
 						}
 
 						break;
-					case var case6 when case6.Contains("trackinginterval"):
+					case var elementName when elementName.Contains("trackinginterval"):
 						if (xmlReader.AttributeCount > 0)
 						{
 							while (xmlReader.MoveToNextAttribute())
