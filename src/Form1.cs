@@ -231,8 +231,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			System.Threading.Thread.Sleep(250);
 
 			try{
-			string rxString = SerialPort1.ReadExisting();
-			rxBuff = rxString.ToString();	
+			rxBuff = SerialPort1.ReadExisting();
 			} catch(Exception ex)
 			{
 				return;
@@ -251,7 +250,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			logFile = new FileStream("tk102-2.log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 			logFileWriter = new StreamWriter(logFile);
 			logFileWriter.WriteLine(Strings.Format(DateAndTime.Now, "-------------------"));
-			logFileWriter.WriteLine(Strings.Format(DateAndTime.Now, "yyyy-MM-dd HH:mm:ss") + " - " + rxBuff.ToString());
+			logFileWriter.WriteLine(Strings.Format(DateAndTime.Now, "yyyy-MM-dd HH:mm:ss") + " - " + rxBuff);
 			logFileWriter.WriteLine(Strings.Format(DateAndTime.Now, "-------------------"));
 			logFileWriter.Close();
 			logFile.Close();
@@ -644,7 +643,6 @@ public partial class Form1 : System.Windows.Forms.Form
 	    {
 			try{
 			string command;
-			string password1;
 			int requestedInterval;
 			string password = "";
 			password = TextBox1.Text;
@@ -682,28 +680,23 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			// Prepare command statements
 			requestedInterval = Conversions.ToInteger(ComboBox2.Text);
-			string value;
 			if (requestedInterval < 100)
 			{
 				string interval = "0" + Conversions.ToString(requestedInterval);
 				command = "t" + interval + "s***n" + password;
-				value = interval;
 			}
 			else
 			{
 				command = "t" + Conversions.ToString(requestedInterval) + "s***n" + password;
-				value = Conversions.ToString(requestedInterval);
 			}
 			
 			if (requestedInterval < 10)
 			{
 				string interval = "00" + Conversions.ToString(requestedInterval);
 				command = "t" + interval + "s***n" + password;
-				value = interval;
 			}
-			password1 = password;
 			Label19.Text = command;
-			string command2 = "save" + password1;
+			string command2 = "save" + password;
 			
 			SerialPort1.Write(command + "\r");
 			System.Threading.Thread.Sleep(250);
@@ -1213,8 +1206,6 @@ public partial class Form1 : System.Windows.Forms.Form
 			XmlReader xmlReader = null;
 			try{
 			// Load profile
-			string sPath;
-			sPath = Microsoft.VisualBasic.FileIO.FileSystem.GetName(Application.StartupPath + @"\profiles");
 			
 			// Show amount of profiles found
 			Label16.Text = ComboBox3.Items.Count.ToString();
@@ -1308,7 +1299,6 @@ public partial class Form1 : System.Windows.Forms.Form
 							{
 								if (ComboBox2.Items.Contains(xmlReader.Value))
 								{
-									int x = ComboBox2.Items.Count;
 									ComboBox2.Text = xmlReader.Value;
 								}
 								else
@@ -1640,7 +1630,6 @@ public partial class Form1 : System.Windows.Forms.Form
 							{
 								if (ComboBox2.Items.Contains(xmlReader.Value))
 								{
-									x = ComboBox2.Items.Count;
 									ComboBox2.Text = xmlReader.Value;
 								}
 								else
