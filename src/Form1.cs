@@ -1364,53 +1364,52 @@ public partial class Form1 : System.Windows.Forms.Form
 			// Start Formated XMLWriter
 			
 			{
-				var withBlock = xmlWriter;
-				withBlock.Formatting = Formatting.Indented;
-				withBlock.Indentation = 4;
+				xmlWriter.Formatting = Formatting.Indented;
+				xmlWriter.Indentation = 4;
 				
-				withBlock.WriteStartDocument();
+				xmlWriter.WriteStartDocument();
 				// XML doc Start
-				withBlock.WriteStartElement("config");
+				xmlWriter.WriteStartElement("config");
 				// Start <config>
-				withBlock.WriteStartElement("password");
-				withBlock.WriteAttributeString("value", "123456");
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("password");
+				xmlWriter.WriteAttributeString("value", "123456");
+				xmlWriter.WriteEndElement();
 				// Close <password>
 				
-				withBlock.WriteStartElement("adminip");
-				withBlock.WriteAttributeString("value", "203.0.113.10 1101");
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("adminip");
+				xmlWriter.WriteAttributeString("value", "203.0.113.10 1101");
+				xmlWriter.WriteEndElement();
 				// Close <adminip>
 				
-				withBlock.WriteStartElement("apnname");
-				withBlock.WriteAttributeString("value", "internet.eplus.de");
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("apnname");
+				xmlWriter.WriteAttributeString("value", "internet.eplus.de");
+				xmlWriter.WriteEndElement();
 				// Close <apnname>
 				
-				withBlock.WriteStartElement("apnuser");
-				withBlock.WriteAttributeString("value", "blau");
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("apnuser");
+				xmlWriter.WriteAttributeString("value", "blau");
+				xmlWriter.WriteEndElement();
 				// Close <apnuser>
 				
-				withBlock.WriteStartElement("apnpasswd");
-				withBlock.WriteAttributeString("value", "blau");
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("apnpasswd");
+				xmlWriter.WriteAttributeString("value", "blau");
+				xmlWriter.WriteEndElement();
 				// Close <apnpasswd>
 				
-				withBlock.WriteStartElement("adminnumber");
-				withBlock.WriteAttributeString("value", "");
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("adminnumber");
+				xmlWriter.WriteAttributeString("value", "");
+				xmlWriter.WriteEndElement();
 				// Close <adminnumber>
 				
-				withBlock.WriteStartElement("trackinginterval");
-				withBlock.WriteAttributeString("value", "30");
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("trackinginterval");
+				xmlWriter.WriteAttributeString("value", "30");
+				xmlWriter.WriteEndElement();
 				// Close <trackinginterval>
 				
 				// Close <config>
-				withBlock.WriteEndElement();
+				xmlWriter.WriteEndElement();
 				
-				withBlock.Close();
+				xmlWriter.Close();
 			}
 				xmlWriter = null;
 				uEncode = null;
@@ -1448,53 +1447,52 @@ public partial class Form1 : System.Windows.Forms.Form
 			// Start Formated XMLWriter
 			
 			{
-				var withBlock = xmlWriter;
-				withBlock.Formatting = Formatting.Indented;
-				withBlock.Indentation = 4;
+				xmlWriter.Formatting = Formatting.Indented;
+				xmlWriter.Indentation = 4;
 				
-				withBlock.WriteStartDocument();
+				xmlWriter.WriteStartDocument();
 				// XML doc Start
-				withBlock.WriteStartElement("config");
+				xmlWriter.WriteStartElement("config");
 				// Start <config>
-				withBlock.WriteStartElement("password");
-				withBlock.WriteAttributeString("value", TextBox1.Text);
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("password");
+				xmlWriter.WriteAttributeString("value", TextBox1.Text);
+				xmlWriter.WriteEndElement();
 				// Close <password>
 				
-				withBlock.WriteStartElement("adminip");
-				withBlock.WriteAttributeString("value", ip.Text + ' ' + port.Text);
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("adminip");
+				xmlWriter.WriteAttributeString("value", ip.Text + ' ' + port.Text);
+				xmlWriter.WriteEndElement();
 				// Close <adminip>
 				
-				withBlock.WriteStartElement("apnname");
-				withBlock.WriteAttributeString("value", apnname.Text);
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("apnname");
+				xmlWriter.WriteAttributeString("value", apnname.Text);
+				xmlWriter.WriteEndElement();
 				// Close <apnname>
 				
-				withBlock.WriteStartElement("apnuser");
-				withBlock.WriteAttributeString("value", apnuser.Text);
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("apnuser");
+				xmlWriter.WriteAttributeString("value", apnuser.Text);
+				xmlWriter.WriteEndElement();
 				// Close <apnuser>
 				
-				withBlock.WriteStartElement("apnpasswd");
-				withBlock.WriteAttributeString("value", apnpasswd.Text);
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("apnpasswd");
+				xmlWriter.WriteAttributeString("value", apnpasswd.Text);
+				xmlWriter.WriteEndElement();
 				// Close <apnpasswd>
 				
-				withBlock.WriteStartElement("adminnumber");
-				withBlock.WriteAttributeString("value", adminNumber.Text);
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("adminnumber");
+				xmlWriter.WriteAttributeString("value", adminNumber.Text);
+				xmlWriter.WriteEndElement();
 				// Close <adminnumber>
 
-				withBlock.WriteStartElement("trackinginterval");
-				withBlock.WriteAttributeString("value", ComboBox2.Text);
-				withBlock.WriteEndElement();
+				xmlWriter.WriteStartElement("trackinginterval");
+				xmlWriter.WriteAttributeString("value", ComboBox2.Text);
+				xmlWriter.WriteEndElement();
 				// Close <trackinginterval>
 				
 				// Close <config>
-				withBlock.WriteEndElement();
+				xmlWriter.WriteEndElement();
 				
-				withBlock.Close();
+				xmlWriter.Close();
 			}
 				Microsoft.VisualBasic.Interaction.MsgBox("Values have been written to profile '" + Label18.Text + "'.", MsgBoxStyle.OkOnly, null);
 				xmlWriter = null;
