@@ -215,7 +215,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			}
 			else
 			{
-				Interaction.MsgBox("You cannot change the COM port while port is open.", MsgBoxStyle.Exclamation, "Error");
+				Interaction.MsgBox(COM_CHANGE, MsgBoxStyle.Exclamation, "Error");
 			}
 	    }
 
@@ -344,7 +344,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -416,7 +416,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			rxBuff = "";
@@ -538,7 +538,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -600,7 +600,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -661,7 +661,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -735,7 +735,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -792,7 +792,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -853,7 +853,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -914,7 +914,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -975,7 +975,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -1036,7 +1036,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -1093,7 +1093,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
@@ -1147,7 +1147,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			
 			if (password.Length > 6 & password != "")
 			{
-				Interaction.MsgBox("Password too long", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(PASSWD_TOOLONG, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
 				return;
 			}
 			
